@@ -222,29 +222,17 @@ namespace GeneXus.Application
    public interface IGxSession
    {
       String Get( String key );
-
-      void Set( String key ,
-                String value );
    }
 
    /// <summary>
-   /// The values that a web host would keep for one user. No web host runs here, so the session
-   /// holds only what the caller sets.
+   /// The values that a web host keeps for one user. No web host runs here to fill them, so the
+   /// session holds none.
    /// </summary>
    public class GxSession : IGxSession
    {
-      private Dictionary<String, String> values = new Dictionary<String, String>();
-
       public String Get( String key )
       {
-         String value;
-         return values.TryGetValue(key, out value) ? value : "" ;
-      }
-
-      public void Set( String key ,
-                       String value )
-      {
-         values[key] = value;
+         return "" ;
       }
 
    }

@@ -10,10 +10,6 @@ using GeneXus.Data.NTier.ADO;
 using Npgsql;
 using NpgsqlTypes;
 
-namespace GeneXus.Data
-{
-}
-
 namespace GeneXus.Data.NTier
 {
    public static class DataStoreUtil
@@ -315,8 +311,8 @@ namespace GeneXus.Data.NTier
    }
 
    /// <summary>
-   /// A null value is stored as NULL; a date goes to a date column as it is, the empty date
-   /// (DateTime.MinValue) included.
+   /// A null value is stored as NULL. A date goes to a date column; the empty date
+   /// (DateTime.MinValue) is stored as -infinity, which reads back as the empty date.
    /// </summary>
    public class FieldSetter : IFieldSetter
    {

@@ -358,7 +358,7 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void NullColumns_ReadBack_AndAValueSetAfterwardsIsStored( )
+      public void NullAndEmptyColumns_ReadBackAsWritten_AndAValueSetAfterANullIsStored( )
       {
          IGxContext context = Context();
          String record = Guid.NewGuid().ToString("N");
@@ -366,11 +366,15 @@ namespace GeneXus.Programs.Tests
          rec.gxTpr_Inv_empresa_N = 1;
          rec.gxTpr_Inv_fechaenvio_N = 1;
          rec.Save();
+         rec.gxTpr_Inv_comuna = "Maipu";
+         rec.Save();
+         Assert.Equal("SuccessfullyUpdated", Codes(rec));
          context.CommitDataStores();
          SdtINT_INVENTARIO read = Read(context, record);
          Assert.Equal(1, read.gxTpr_Inv_empresa_N);
          Assert.Equal(1, read.gxTpr_Inv_fechaenvio_N);
-         Assert.Equal(0, read.gxTpr_Inv_comuna_N);
+         Assert.Equal(0, read.gxTpr_Inv_fechaultimacompra_N);
+         Assert.Equal(DateTime.MinValue, read.gxTpr_Inv_fechaultimacompra);
          read.gxTpr_Inv_empresa = "ACME";
          read.Save();
          Assert.Equal("SuccessfullyUpdated", Codes(read));
