@@ -114,7 +114,6 @@ namespace GeneXus.Utils
    public abstract class GxUserType
    {
       protected IGxContext context ;
-      private XmlDocument document = new XmlDocument();
 
       public GxUserType( IGxContext context )
       {
@@ -128,7 +127,7 @@ namespace GeneXus.Utils
       {
          try
          {
-            document.LoadXml(sXML);
+            new XmlDocument().LoadXml(sXML);
             return true ;
          }
          catch ( XmlException )
