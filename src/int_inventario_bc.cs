@@ -1071,12 +1071,10 @@ namespace GeneXus.Programs
       /// </summary>
       public void Load( )
       {
-         // Here the global list is cleared before it is swapped, unlike the other entry points,
-         // which clear the local list after the swap.
-         AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         AnyError = 0;
+         context.GX_msglist.removeAllItems();
          RowToVars96( bcINT_INVENTARIO, 0) ;
          ScanKeyStart1896( ) ;
          if ( RcdFound96 == 0 )

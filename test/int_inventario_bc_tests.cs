@@ -133,9 +133,13 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("UPD", Trn(rec).GetMode());
          Assert.Equal("ACME", rec.gxTpr_Inv_empresa);
          Assert.Equal(7, rec.gxTpr_Inv_cantidad);
-         SdtINT_INVENTARIO keyOnly = New(Context(), record);
+         SdtINT_INVENTARIO keyOnly = New(Context(), record, "SIN");
+         keyOnly.Save();
+         Assert.Equal("ForeignKeyNotFound", Codes(keyOnly));
+         keyOnly.gxTpr_Ccsgrupoid = "G1";
          Trn(keyOnly).Load();
          Assert.Equal(0, Trn(keyOnly).Errors());
+         Assert.Equal("", Codes(keyOnly));
          Assert.Equal(7, keyOnly.gxTpr_Inv_cantidad);
          Assert.Equal("UPD", keyOnly.gxTpr_Mode);
       }
