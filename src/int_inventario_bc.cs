@@ -59,7 +59,7 @@ namespace GeneXus.Programs
          InitializeNonKey1896( ) ;
          standaloneModal( ) ;
          AddRow1896( ) ;
-         Gx_mode = "INS";
+         SetMode( "INS");
       }
 
       protected void AfterTrn( )
@@ -891,10 +891,12 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// Writes the component state into the data object. Mode, values, Z snapshot and null flags
-      /// all go across, and each bool flag becomes a short (0 or 1).
+      /// all go across, and each bool flag becomes a short (0 or 1). None of it marks a field dirty:
+      /// Update copies only the fields that the caller set.
       /// </summary>
       public void VarsToRow96( SdtINT_INVENTARIO obj96 )
       {
+         obj96.SetWritingBack( true) ;
          obj96.gxTpr_Mode = Gx_mode;
          obj96.gxTpr_Inv_fechaenvio = A1007INV_FechaEnvio;
          obj96.gxTpr_Inv_empresa = A1008INV_Empresa;
@@ -939,6 +941,7 @@ namespace GeneXus.Programs
          obj96.gxTpr_Inv_fechaultimacompra_N = (short)(Convert.ToInt16(n1015INV_FechaUltimaCompra));
          obj96.gxTpr_Inv_fechaultimaventa_N = (short)(Convert.ToInt16(n1016INV_FechaUltimaVenta));
          obj96.gxTpr_Mode = Gx_mode;
+         obj96.SetWritingBack( false) ;
       }
 
       public void KeyVarsToRow96( SdtINT_INVENTARIO obj96 )
@@ -1255,13 +1258,15 @@ namespace GeneXus.Programs
                auxBC.UpdateDirties(bcINT_INVENTARIO);
                auxBC.Save();
             }
-            // Messages, error count and mode are taken from the helper component so that callers
-            // see the outcome of the save that actually ran.
+            // Messages, error count, mode and, on success, the saved record with its snapshot are
+            // taken from the helper component so that callers see the outcome of the save that
+            // actually ran.
             LclMsgLst = auxTrn.GetMessages();
             AnyError = (short)(auxTrn.Errors());
             context.GX_msglist = LclMsgLst;
             if ( auxTrn.Errors() == 0 )
             {
+               RowToVars96( auxBC, 1) ;
                Gx_mode = auxTrn.GetMode();
                AfterTrn( ) ;
             }
@@ -1359,10 +1364,24 @@ namespace GeneXus.Programs
          }
          else
          {
-            if ( ( StringUtil.StrCmp(A1tbCountry, Z1tbCountry) != 0 ) || ( StringUtil.StrCmp(A2CCSGrupoID, Z2CCSGrupoID) != 0 ) || ( A3CCSCodigo != Z3CCSCodigo ) || ( StringUtil.StrCmp(A1005INV_Record, Z1005INV_Record) != 0 ) || ( StringUtil.StrCmp(A1006INV_Repuesto, Z1006INV_Repuesto) != 0 ) )
+            // As in SaveImpl, a missing row cannot be deleted, nor updated under an edited key.
+            if ( IsDlt( )  )
             {
-               Gx_mode = "INS";
-               insert_Check( ) ;
+               GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "CandidateKeyNotFound", 1, "");
+               AnyError = 1;
+            }
+            else if ( ( StringUtil.StrCmp(A1tbCountry, Z1tbCountry) != 0 ) || ( StringUtil.StrCmp(A2CCSGrupoID, Z2CCSGrupoID) != 0 ) || ( A3CCSCodigo != Z3CCSCodigo ) || ( StringUtil.StrCmp(A1005INV_Record, Z1005INV_Record) != 0 ) || ( StringUtil.StrCmp(A1006INV_Repuesto, Z1006INV_Repuesto) != 0 ) )
+            {
+               if ( IsUpd( )  )
+               {
+                  GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "DuplicatePrimaryKey", 1, "");
+                  AnyError = 1;
+               }
+               else
+               {
+                  Gx_mode = "INS";
+                  insert_Check( ) ;
+               }
             }
             else
             {

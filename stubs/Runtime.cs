@@ -139,19 +139,29 @@ namespace GeneXus.Utils
    }
 
    /// <summary>
-   /// The data object of a business component. A field is dirty once a caller has set it.
+   /// The data object of a business component. A field is dirty once a caller has set it; what
+   /// the component writes back between SetWritingBack(true) and SetWritingBack(false) is not.
    /// </summary>
    public abstract class GxSilentTrnSdt : GxUserType
    {
       private HashSet<String> dirties = new HashSet<String>();
+      private bool writingBack ;
 
       public GxSilentTrnSdt( IGxContext context ) : base(context)
       {
       }
 
+      public void SetWritingBack( bool writingBack )
+      {
+         this.writingBack = writingBack;
+      }
+
       protected void SetDirty( String name )
       {
-         dirties.Add(name);
+         if ( ! writingBack )
+         {
+            dirties.Add(name);
+         }
       }
 
       public bool IsDirty( String name )

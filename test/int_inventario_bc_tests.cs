@@ -183,9 +183,21 @@ namespace GeneXus.Programs.Tests
          rec.gxTpr_Inv_cantidad = 3;
          Assert.True(Trn(rec).Update());
          Assert.Equal("SuccessfullyUpdated", Codes(rec));
+         rec.gxTpr_Inv_marca = "M";
+         Assert.True(Trn(rec).Update());
          context.CommitDataStores();
          SdtINT_INVENTARIO read = Read(Context(), record);
          Assert.Equal(3, read.gxTpr_Inv_cantidad);
+         Assert.Equal("ACME", read.gxTpr_Inv_empresa);
+         Assert.Equal("M", read.gxTpr_Inv_marca);
+         SdtINT_INVENTARIO refused = New(context, record);
+         refused.gxTpr_Inv_cantidad = 0;
+         refused.Save();
+         Assert.Equal("DuplicatePrimaryKey", Codes(refused));
+         Assert.True(Trn(refused).Update());
+         context.CommitDataStores();
+         read = Read(Context(), record);
+         Assert.Equal(0, read.gxTpr_Inv_cantidad);
          Assert.Equal("ACME", read.gxTpr_Inv_empresa);
       }
 
@@ -240,6 +252,13 @@ namespace GeneXus.Programs.Tests
          rec.gxTpr_Inv_fechaultimacompra = new DateTime(1752, 12, 31);
          Trn(rec).Check();
          Assert.Equal("OutOfRange", Codes(rec));
+         Trn(rec).SetMode("DLT");
+         Trn(rec).Check();
+         Assert.Equal("CandidateKeyNotFound", Codes(rec));
+         SdtINT_INVENTARIO edited = Read(context, Added(7));
+         edited.gxTpr_Inv_record = record;
+         Trn(edited).Check();
+         Assert.Equal("DuplicatePrimaryKey", Codes(edited));
          context.CommitDataStores();
          Assert.Equal("PrimaryKeyNotFound", Codes(Read(Context(), record)));
       }
@@ -256,6 +275,9 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("", rec.gxTpr_Inv_empresa);
          Assert.Equal(0, rec.gxTpr_Inv_cantidad);
          Assert.Equal("INS", Trn(rec).GetMode());
+         SdtINT_INVENTARIO read = Read(Context(), Added(7));
+         Trn(read).GetInsDefault();
+         Assert.Equal("INS", Trn(read).GetMode());
       }
 
       [Fact]
