@@ -11,8 +11,8 @@ namespace GeneXus.Programs
    public class SdtINT_INVENTARIO : GxSilentTrnSdt
    {
       /// <summary>
-      /// Comes with its own component on the same context, showing its insert defaults. Those do
-      /// not count as dirty: only what a caller sets afterwards does.
+      /// Comes with its own component on the same context, showing its insert defaults. The
+      /// component writes those back, so they do not count as dirty: only what a caller sets does.
       /// </summary>
       public SdtINT_INVENTARIO( IGxContext context ) : base(context)
       {
@@ -20,7 +20,6 @@ namespace GeneXus.Programs
          trn.initialize();
          trn.SetSDT(this, 1);
          trn.SetMode("INS");
-         ResetDirties();
       }
 
       public IGxSilentTrn getTransaction( )
