@@ -930,16 +930,16 @@ namespace GeneXus.Programs
          obj96.gxTpr_Inv_fechaultimaventa_Z = Z1016INV_FechaUltimaVenta;
          // Null flags go over as 0 or 1, and RowToVars96 turns them back with Convert.ToBoolean,
          // where any nonzero value means true.
-         obj96.gxTpr_Inv_fechaenvio_N = (short)(Convert.ToInt16(n1007INV_FechaEnvio));
-         obj96.gxTpr_Inv_empresa_N = (short)(Convert.ToInt16(n1008INV_Empresa));
-         obj96.gxTpr_Inv_comuna_N = (short)(Convert.ToInt16(n1009INV_Comuna));
-         obj96.gxTpr_Inv_repuestonombre_N = (short)(Convert.ToInt16(n1010INV_RepuestoNombre));
-         obj96.gxTpr_Inv_cantidad_N = (short)(Convert.ToInt16(n1011INV_Cantidad));
-         obj96.gxTpr_Inv_grupo_N = (short)(Convert.ToInt16(n1012INV_Grupo));
-         obj96.gxTpr_Inv_marca_N = (short)(Convert.ToInt16(n1013INV_Marca));
-         obj96.gxTpr_Inv_costounitario_N = (short)(Convert.ToInt16(n1014INV_CostoUnitario));
-         obj96.gxTpr_Inv_fechaultimacompra_N = (short)(Convert.ToInt16(n1015INV_FechaUltimaCompra));
-         obj96.gxTpr_Inv_fechaultimaventa_N = (short)(Convert.ToInt16(n1016INV_FechaUltimaVenta));
+         obj96.gxTpr_Inv_fechaenvio_N = Convert.ToInt16(n1007INV_FechaEnvio);
+         obj96.gxTpr_Inv_empresa_N = Convert.ToInt16(n1008INV_Empresa);
+         obj96.gxTpr_Inv_comuna_N = Convert.ToInt16(n1009INV_Comuna);
+         obj96.gxTpr_Inv_repuestonombre_N = Convert.ToInt16(n1010INV_RepuestoNombre);
+         obj96.gxTpr_Inv_cantidad_N = Convert.ToInt16(n1011INV_Cantidad);
+         obj96.gxTpr_Inv_grupo_N = Convert.ToInt16(n1012INV_Grupo);
+         obj96.gxTpr_Inv_marca_N = Convert.ToInt16(n1013INV_Marca);
+         obj96.gxTpr_Inv_costounitario_N = Convert.ToInt16(n1014INV_CostoUnitario);
+         obj96.gxTpr_Inv_fechaultimacompra_N = Convert.ToInt16(n1015INV_FechaUltimaCompra);
+         obj96.gxTpr_Inv_fechaultimaventa_N = Convert.ToInt16(n1016INV_FechaUltimaVenta);
          obj96.gxTpr_Mode = Gx_mode;
          obj96.SetWritingBack( false) ;
       }
@@ -1002,16 +1002,16 @@ namespace GeneXus.Programs
          Z1014INV_CostoUnitario = obj96.gxTpr_Inv_costounitario_Z;
          Z1015INV_FechaUltimaCompra = obj96.gxTpr_Inv_fechaultimacompra_Z;
          Z1016INV_FechaUltimaVenta = obj96.gxTpr_Inv_fechaultimaventa_Z;
-         n1007INV_FechaEnvio = (bool)(Convert.ToBoolean(obj96.gxTpr_Inv_fechaenvio_N));
-         n1008INV_Empresa = (bool)(Convert.ToBoolean(obj96.gxTpr_Inv_empresa_N));
-         n1009INV_Comuna = (bool)(Convert.ToBoolean(obj96.gxTpr_Inv_comuna_N));
-         n1010INV_RepuestoNombre = (bool)(Convert.ToBoolean(obj96.gxTpr_Inv_repuestonombre_N));
-         n1011INV_Cantidad = (bool)(Convert.ToBoolean(obj96.gxTpr_Inv_cantidad_N));
-         n1012INV_Grupo = (bool)(Convert.ToBoolean(obj96.gxTpr_Inv_grupo_N));
-         n1013INV_Marca = (bool)(Convert.ToBoolean(obj96.gxTpr_Inv_marca_N));
-         n1014INV_CostoUnitario = (bool)(Convert.ToBoolean(obj96.gxTpr_Inv_costounitario_N));
-         n1015INV_FechaUltimaCompra = (bool)(Convert.ToBoolean(obj96.gxTpr_Inv_fechaultimacompra_N));
-         n1016INV_FechaUltimaVenta = (bool)(Convert.ToBoolean(obj96.gxTpr_Inv_fechaultimaventa_N));
+         n1007INV_FechaEnvio = Convert.ToBoolean(obj96.gxTpr_Inv_fechaenvio_N);
+         n1008INV_Empresa = Convert.ToBoolean(obj96.gxTpr_Inv_empresa_N);
+         n1009INV_Comuna = Convert.ToBoolean(obj96.gxTpr_Inv_comuna_N);
+         n1010INV_RepuestoNombre = Convert.ToBoolean(obj96.gxTpr_Inv_repuestonombre_N);
+         n1011INV_Cantidad = Convert.ToBoolean(obj96.gxTpr_Inv_cantidad_N);
+         n1012INV_Grupo = Convert.ToBoolean(obj96.gxTpr_Inv_grupo_N);
+         n1013INV_Marca = Convert.ToBoolean(obj96.gxTpr_Inv_marca_N);
+         n1014INV_CostoUnitario = Convert.ToBoolean(obj96.gxTpr_Inv_costounitario_N);
+         n1015INV_FechaUltimaCompra = Convert.ToBoolean(obj96.gxTpr_Inv_fechaultimacompra_N);
+         n1016INV_FechaUltimaVenta = Convert.ToBoolean(obj96.gxTpr_Inv_fechaultimaventa_N);
          Gx_mode = obj96.gxTpr_Mode;
       }
 
@@ -1571,8 +1571,8 @@ namespace GeneXus.Programs
          AV12WWPContext = new SdtWWPContext(context);
          AV15TrnContext = new SdtWWPTransactionContext(context);
          AV16WebSession = context.GetSession();
-         Z1007INV_FechaEnvio = (DateTime)(DateTime.MinValue);
-         A1007INV_FechaEnvio = (DateTime)(DateTime.MinValue);
+         Z1007INV_FechaEnvio = DateTime.MinValue;
+         A1007INV_FechaEnvio = DateTime.MinValue;
          Z1008INV_Empresa = "";
          A1008INV_Empresa = "";
          Z1009INV_Comuna = "";
