@@ -451,9 +451,6 @@ namespace GeneXus.Programs
                   GX_msglist.addItem(context.GetMessage( "GXM_waschg", new Object[] {"INT_INVENTARIO"}), "RecordWasChanged", 1, "");
                   AnyError = 1;
                }
-               else
-               {
-               }
             }
          }
       }
@@ -661,9 +658,6 @@ namespace GeneXus.Programs
          if ( AnyError == 0 )
          {
             trnEnded = 1;
-         }
-         else
-         {
          }
          IsModified = 0;
          // On error, the pending redirect and user-return state are cleared so the caller stays on
